@@ -26,7 +26,7 @@ internal static class GlobalConstants {
             string[] aryVrsFull = strVrsFull.Split(new char[] { '.' });
             string strVrsShort = null;
             if (aryVrsFull.Length >= 1) {
-                strVrsShort = "" + aryVrsFull[0];
+                strVrsShort = aryVrsFull[0];
                 if (aryVrsFull.Length >= 2) {
                     strVrsShort += "." + aryVrsFull[1];
                     if (aryVrsFull.Length >= 3) {
